@@ -1,0 +1,9 @@
+namespace BaseDll.Mode.KingTime
+{
+    public class TiXingTypeBean
+    {
+        public string Id;
+        public string Account;
+        public string TxTypeName;
+    }
+}

@@ -1,0 +1,6 @@
+namespace BaseDll.Mode.SMS
+{
+    public class SmsChUserBean
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BaseDll.Mode.SMS
+{
+    public class UnionFilterWordBean
+    {
+        public int Id;
+
+        public string KeyContent;
+    }
+}

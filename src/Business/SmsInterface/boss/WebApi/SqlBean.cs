@@ -1,0 +1,7 @@
+namespace BaseDll.Mode.WebApi
+{
+    public class SqlBean
+    {
+        public string sql;
+    }
+}
