@@ -1,4 +1,3 @@
-using BaseDll.Mode.In.Common;
 
 namespace BaseDll.Base.Def
 {

@@ -1,6 +1,4 @@
 using BaseDll.Base.Helper;
-using BaseDll.Mode.Factory;
-using BaseDll.Mode.Other;
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -29,7 +27,7 @@ namespace BaseDll.Service.File
             IsExit = false;
             IsWeb = false;
             IsConsole = false;
-            FilePath = Environment.CurrentDirectory + "\\log";
+            FilePath = System.IO.Path.Combine(Environment.CurrentDirectory, "log");
         }
         public LogService()
         {

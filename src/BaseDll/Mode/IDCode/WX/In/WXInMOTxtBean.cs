@@ -1,4 +1,3 @@
-using BaseDll.Tool.lib;
 using System;
 using System.Linq;
 using System.Text;

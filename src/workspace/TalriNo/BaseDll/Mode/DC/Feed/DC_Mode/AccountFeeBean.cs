@@ -63,7 +63,7 @@ namespace BaseDll.Mode.DC
             FieldInfo[] fields = type.GetFields();
             foreach (FieldInfo fieldInfo in fields)
             {
-                if (!(fieldInfo.Name.Equals("Idx") || fieldInfo.Name.Equals("Optype")))
+                if (!(fieldInfo.Name.Equals("Idx") || fieldInfo.Name.Equals("Optype") || fieldInfo.Name.Equals("Account")))
                 {
                     if (stringBuilder.Length == 0)
                     {
