@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using BaseDll.Base.Helper;
 using BaseDll.Mode.SMS;
 using BaseDll.Mode.TXL;
@@ -39,10 +40,16 @@ namespace BaseDll.Tests
             Assert.Equal("family", list[0].GroupName);
             Assert.Equal("2026-12-10 08:30:00", list[0].CreateDate);
             Assert.Equal("", list[1].GroupName);
-            Assert.Equal(2, SqlHelper.GetScalar(Cs, "select count(*) from TxlGroup"));
 
             Assert.Equal(1, SqlHelper.Submit(Cs, bean, 3, "TxlGroup", whereStr: new List<string> { "GroupId" }));
-            Assert.Equal(1, SqlHelper.GetScalar(Cs, "select count(*) from TxlGroup"));
+            Assert.Equal(2, SqlHelper.GetList<TxlGroupBean>(Cs, "select * from TxlGroup", isProperties: false).Single().GroupId);
+        }
+
+        [Fact]
+        public void ScalarOfACount()
+        {
+            SqlHelper.Submit(Cs, "create table SmsSign (Id int); insert into SmsSign values (1), (2), (3)");
+            Assert.Equal(3, SqlHelper.GetScalar(Cs, "select count(*) from SmsSign"));
         }
 
         [Fact]
@@ -94,10 +101,11 @@ namespace BaseDll.Tests
         }
 
         [Fact]
-        public void BadSqlGivesAnEmptyTableAndMinusOne()
+        public void BadSqlGivesAnEmptyTableMinusOneAndAnEmptyScalar()
         {
             Assert.Equal(0, SqlHelper.GetTable(Cs, "select * from NoSuchTable").Rows.Count);
             Assert.Equal(-1, SqlHelper.Submit(Cs, "insert into NoSuchTable values (1)"));
+            Assert.Equal("", SqlHelper.GetScalar(Cs, "select count(*) from NoSuchTable"));
         }
     }
 }
