@@ -17,6 +17,8 @@ namespace Stubs.SqlServer
         const byte DONE = 0xFD, DONEPROC = 0xFE, DONEINPROC = 0xFF;
         const ushort MORE = 0x01, ERROR = 0x02, COUNT = 0x10, ATTN = 0x20, SELECT = 0xC1;
         const int PacketSize = 4096;
+        // SQL_Latin1_General_CP1_CI_AS: LCID 0x0409, its flags, sort id 52 (code page 1252)
+        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         private TcpListener listener;
         private SqliteConnection db;
@@ -138,8 +140,10 @@ namespace Stubs.SqlServer
 
         private static void Login(Tokens w)
         {
-            // ENVCHANGE 7: the SQL collation (Latin1_General, code page 1252)
-            w.Bytes(0xE3, 8, 0, 7, 5, 0x09, 0x04, 0xD0, 0x00, 0x34, 0);
+            // ENVCHANGE 7: the SQL collation, new value then an empty old one
+            w.Bytes(0xE3, 8, 0, 7, 5);
+            w.Raw(Collation);
+            w.Byte(0);
             string name = "SQL Server stand-in";
             w.Byte(0xAD);
             w.U16((ushort)(1 + 4 + 1 + name.Length * 2 + 4));
@@ -328,11 +332,12 @@ namespace Stubs.SqlServer
         private bool Run(Tokens w, string sql, List<SqliteParameter> parms, byte doneToken, out long changes)
         {
             changes = -1;
+            bool dml = Regex.IsMatch(sql ?? "", @"\b(insert|update|delete|replace)\b", RegexOptions.IgnoreCase);
             lock (db)
             {
                 try
                 {
-                    long before = TotalChanges();
+                    long before = dml ? TotalChanges() : 0;
                     using (SqliteCommand cmd = db.CreateCommand())
                     {
                         cmd.CommandText = sql;
@@ -348,7 +353,7 @@ namespace Stubs.SqlServer
                                 }
                             }
                             while (r.NextResult());
-                            if (Regex.IsMatch(sql, @"\b(insert|update|delete|replace)\b", RegexOptions.IgnoreCase))
+                            if (dml)
                             {
                                 changes = TotalChanges() - before;
                             }
@@ -436,8 +441,8 @@ namespace Stubs.SqlServer
                     case 'B': w.Bytes(0x26, 8); break;
                     case 'F': w.Bytes(0x6D, 8); break;
                     case 'D': w.Bytes(0x6F, 8); break;
-                    case 'S': w.Byte(0xE7); w.U16(8000); w.Bytes(0x09, 0x04, 0xD0, 0x00, 0x34); break;
-                    default: w.Byte(0xE7); w.U16(0xFFFF); w.Bytes(0x09, 0x04, 0xD0, 0x00, 0x34); break;
+                    case 'S': w.Byte(0xE7); w.U16(8000); w.Raw(Collation); break;
+                    default: w.Byte(0xE7); w.U16(0xFFFF); w.Raw(Collation); break;
                 }
                 w.BVarChar(r.GetName(i));
             }
