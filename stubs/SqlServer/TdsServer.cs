@@ -275,7 +275,8 @@ namespace Stubs.SqlServer
             w.Done(DONEPROC, 0, 0, 0);
         }
 
-        // A parameter's TYPE_INFO and value: nvarchar, varchar (also nvarchar(max) as PLP), int and bigint
+        // A parameter's TYPE_INFO and value: nvarchar, varchar (also nvarchar(max) as PLP), the ints,
+        // bit, real and float, datetime and decimal (kept by SQLite as a double)
         private static object ReadValue(byte[] msg, ref int pos)
         {
             byte type = msg[pos++];
@@ -316,6 +317,33 @@ namespace Stubs.SqlServer
                     }
                     pos += 4;
                     return enc.GetString(plp.ToArray());
+                case 0x68: // BITN
+                case 0x6D: // FLTN
+                case 0x6F: // DATETIMN
+                case 0x6A: // DECIMALN
+                case 0x6C: // NUMERICN
+                    pos++; // max length
+                    byte scale = 0;
+                    if (type == 0x6A || type == 0x6C)
+                    {
+                        scale = msg[pos + 1];
+                        pos += 2; // precision, scale
+                    }
+                    int size = msg[pos++];
+                    pos += size;
+                    if (size == 0) { return null; }
+                    int at = pos - size;
+                    switch (type)
+                    {
+                        case 0x68: return (long)msg[at];
+                        case 0x6D: return size == 4 ? BitConverter.ToSingle(msg, at) : BitConverter.ToDouble(msg, at);
+                        case 0x6F: return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(msg, at)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(msg, at + 4) / 0.3));
+                        default:
+                            // sign (1 positive), then the magnitude, little-endian, in up to 16 bytes
+                            byte[] mag = new byte[16];
+                            Buffer.BlockCopy(msg, at + 1, mag, 0, size - 1);
+                            return (double)new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), msg[at] == 0, scale);
+                    }
                 default:
                     throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported");
             }

@@ -28,7 +28,7 @@ namespace BaseDll.Tests
         {
             AccountFeeBean fee = new AccountFeeBean { Idx = 7, Sid = 3, Optype = "add", Account = "acme", Money = 12345 };
 
-            Assert.Equal("Idx:7$Idx:7$Sid:3$Optype:add", fee.GetBodyString());
+            Assert.Equal("Idx:7$Sid:3$Optype:add", fee.GetBodyString());
             string json = BaseService.GetJson(fee);
             Assert.Contains("\"Account\":\"acme\"", json);
             Assert.Contains("\"Money\":12345", json);

@@ -57,5 +57,27 @@ namespace BaseDll.Tests
                 Console.SetOut(old);
             }
         }
+
+        [Fact]
+        public void LogsAgainAfterStopAndStart()
+        {
+            string file = Path.Combine(Environment.CurrentDirectory, "log", DateTime.Now.ToString("yyyy-MM-dd") + ".log");
+            LogService logger = new LogService("LogServiceTests");
+            LogService.Start();
+            logger.Error("before stop");
+            LogService.Stop();
+            Thread.Sleep(1500); // the threads write what is queued, then end
+
+            string mark = Guid.NewGuid().ToString("N");
+            LogService.Start();
+            logger.Error("after start " + mark);
+            string text = "";
+            for (int i = 0; i < 100 && !text.Contains(mark); i++)
+            {
+                Thread.Sleep(100);
+                text = File.Exists(file) ? File.ReadAllText(file) : "";
+            }
+            Assert.Contains("after start " + mark, text);
+        }
     }
 }

@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using BaseDll.Base.Helper;
+using BaseDll.Mode.MarketVoice;
 using BaseDll.Mode.SMS;
 using BaseDll.Mode.TXL;
+using BaseDll.Mode.Voice;
 using Stubs.SqlServer;
 using Xunit;
 
@@ -43,6 +46,44 @@ namespace BaseDll.Tests
 
             Assert.Equal(1, SqlHelper.Submit(Cs, bean, 3, "TxlGroup", whereStr: new List<string> { "GroupId" }));
             Assert.Equal(2, SqlHelper.GetList<TxlGroupBean>(Cs, "select * from TxlGroup", isProperties: false).Single().GroupId);
+        }
+
+        [Fact]
+        public void BeanUpdateAndDeleteWithoutWhereFieldsTakeTheWholeTable()
+        {
+            SqlHelper.Submit(Cs, "create table TxlGroupAll (GroupId int, Account text, GroupName text, Status text, CreateDate datetime)");
+            SqlHelper.Submit(Cs, new TxlGroupBean { GroupId = 1, GroupName = "a" }, 1, "TxlGroupAll");
+            SqlHelper.Submit(Cs, new TxlGroupBean { GroupId = 2, GroupName = "b" }, 1, "TxlGroupAll");
+
+            Assert.Equal(2, SqlHelper.Submit(Cs, new TxlGroupBean { GroupName = "x" }, 2, "TxlGroupAll", new List<string> { "GroupId" }));
+            Assert.Equal(2, SqlHelper.GetScalar(Cs, "select count(*) from TxlGroupAll where GroupName = 'x'"));
+            // a where field with no value: the statement fails and nothing is deleted
+            Assert.Equal(-1, SqlHelper.Submit(Cs, new TxlGroupBean(), 3, "TxlGroupAll", whereStr: new List<string> { "Account" }));
+            Assert.Equal(2, SqlHelper.GetScalar(Cs, "select count(*) from TxlGroupAll"));
+            Assert.Equal(2, SqlHelper.Submit(Cs, new TxlGroupBean(), 3, "TxlGroupAll"));
+        }
+
+        [Fact]
+        public void BeanValuesKeepTheirTypesUnderAnotherCulture()
+        {
+            SqlHelper.Submit(Cs, "create table VoiceChUser (Name text, IsActive bit, IdelChannelNum int, LastActiveTime datetime); "
+                + "create table MarketVoiceChannel (Id int, Channelcode int, Channelfee decimal(10,3), Passthrough int)");
+            CultureInfo old = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                SqlHelper.Submit(Cs, new VoiceChUserBean { Name = "ch1", IsActive = true, IdelChannelNum = 3, LastActiveTime = new DateTime(2026, 12, 10, 8, 30, 0) }, 1, "VoiceChUser");
+                SqlHelper.Submit(Cs, new MarketVoiceChannelBean { Id = 1, Channelfee = 12.5m }, 1, "MarketVoiceChannel");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = old;
+            }
+
+            DataRow row = SqlHelper.GetTable(Cs, "select * from VoiceChUser").Rows[0];
+            Assert.Equal(new DateTime(2026, 12, 10, 8, 30, 0), row["LastActiveTime"]);
+            Assert.Equal(1, row["IsActive"]);
+            Assert.Equal(12.5, SqlHelper.GetScalar(Cs, "select Channelfee from MarketVoiceChannel"));
         }
 
         [Fact]
@@ -101,9 +142,11 @@ namespace BaseDll.Tests
         }
 
         [Fact]
-        public void BadSqlGivesAnEmptyTableMinusOneAndAnEmptyScalar()
+        public void BadSqlGivesNoTableMinusOneAndAnEmptyScalar()
         {
-            Assert.Equal(0, SqlHelper.GetTable(Cs, "select * from NoSuchTable").Rows.Count);
+            Assert.Null(SqlHelper.GetTable(Cs, "select * from NoSuchTable"));
+            Assert.Null(SqlHelper.GetList<TxlGroupBean>(Cs, "select * from NoSuchTable"));
+            Assert.Null(SqlHelper.GetJsonArray<TxlGroupBean>(Cs, "select * from NoSuchTable"));
             Assert.Equal(-1, SqlHelper.Submit(Cs, "insert into NoSuchTable values (1)"));
             Assert.Equal("", SqlHelper.GetScalar(Cs, "select count(*) from NoSuchTable"));
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BaseDll.Base.Helper;
 using BaseDll.Mode.IDCode.Ent;
 using BaseDll.Mode.IDCode.WX.In;
+using BaseDll.Mode.IDCode.WX.Out;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -72,6 +73,18 @@ namespace BaseDll.Tests
             o = JObject.Parse(json);
             Assert.Equal("QR_LIMIT_SCENE", (string)o["action_name"]);
             Assert.Null(o["expire_seconds"]);
+        }
+
+        [Fact]
+        public void NewsMessageAsJsonCarriesItsType()
+        {
+            WXOutMTNewsBean news = new WXOutMTNewsBean { touser = "user1" };
+            news.news.articles.Add(new Article { title = "t1", url = "http://u/1" });
+            string json = null;
+            Assert.True(StringHelper.ObjToJson(news, ref json));
+            JObject o = JObject.Parse(json);
+            Assert.Equal("news", (string)o["msgtype"]);
+            Assert.Equal("t1", (string)o["news"]["articles"][0]["title"]);
         }
     }
 }

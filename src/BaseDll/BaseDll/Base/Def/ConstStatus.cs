@@ -192,7 +192,7 @@ namespace BaseDll.Base.Def
         /// <summary>
         /// 企业已经存在
         /// </summary>
-        public const string Ent_AlreadyExist = "200001";
+        public const string Ent_AlreadyExist = "200003";
 
         /// <summary>
         /// 语音代码

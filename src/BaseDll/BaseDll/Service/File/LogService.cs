@@ -64,7 +64,7 @@ namespace BaseDll.Service.File
         {
             if (1 >= FileLevel || 1 >= LogLevel)
             {
-                logBuffer.Enqueue(new LogBean { Level = 1, Str = (new StringBuilder(700)).Append("<INFO>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   "), Obj = obj });
+                logBuffer.Enqueue(new LogBean { Level = 1, Str = (new StringBuilder(700)).Append("<INFO>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   ").Append(start), Obj = obj });
             }
         }
 
@@ -79,7 +79,7 @@ namespace BaseDll.Service.File
         {
             if (2 >= FileLevel || 2 >= LogLevel)
             {
-                logBuffer.Enqueue(new LogBean { Level = 2, Str = (new StringBuilder(700)).Append("<WARN>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   "), Obj = obj });
+                logBuffer.Enqueue(new LogBean { Level = 2, Str = (new StringBuilder(700)).Append("<WARN>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   ").Append(start), Obj = obj });
             }
         }
 
@@ -94,7 +94,7 @@ namespace BaseDll.Service.File
         {
             if (3 >= FileLevel || 3 >= LogLevel)
             {
-                logBuffer.Enqueue(new LogBean { Level = 3, Str = (new StringBuilder(700)).Append("<ERROR>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   "), Obj = obj });
+                logBuffer.Enqueue(new LogBean { Level = 3, Str = (new StringBuilder(700)).Append("<ERROR>  [").Append(DateTime.Now.ToString("HH:mm:ss.ffff")).Append("] - [").Append(clzName).Append("] - [").Append(typeof(T).Name).AppendLine("]").Append("   ").Append(start), Obj = obj });
             }
         }
 
@@ -108,6 +108,9 @@ namespace BaseDll.Service.File
         {
             IsExit = false;
             if (fileThread == null) { return; }
+            //Stop之后再Start：结束的线程不能再启动，换新线程
+            if (fileThread.ThreadState.HasFlag(System.Threading.ThreadState.Stopped)) { fileThread = new Thread(RunFile); }
+            if (consoleThread.ThreadState.HasFlag(System.Threading.ThreadState.Stopped)) { consoleThread = new Thread(RunConsole); }
 
             if (fileThread.ThreadState == System.Threading.ThreadState.Unstarted)
             {

@@ -47,6 +47,7 @@ namespace BaseDll.Base.Helper
             catch (Exception ex)
             {
                 logger.Error("Exec " + pstrStoreProcedure + " Exception:" + ex.Message);
+                return null;
             }
             finally
             {
@@ -141,6 +142,10 @@ namespace BaseDll.Base.Helper
         {
             List<T> list = new List<T>();
             DataTable dt = GetTable(connectStr, pstrStoreProcedure, parms);
+            if (dt == null)
+            {
+                return null;
+            }
 
             List<string> nameList = new List<string>();
             foreach (DataColumn column in dt.Columns)
@@ -184,6 +189,10 @@ namespace BaseDll.Base.Helper
 
             string[] jsonArray = null;
             List<T> list = GetList<T>(connectStr, pstrStoreProcedure, parms, isProperties);
+            if (list == null)
+            {
+                return null;
+            }
             jsonArray = new string[list.Count];
 
             for (int i = 0; i < list.Count; i++)
@@ -281,6 +290,9 @@ namespace BaseDll.Base.Helper
                         break;
                     case "Decimal":
                         p.SetValue(bean, Convert.ToDecimal(val), null);
+                        break;
+                    case "String":
+                        p.SetValue(bean, val is DateTime ? Convert.ToDateTime(val).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(val), null);
                         break;
                     default:
                         p.SetValue(bean, val, null);
@@ -410,7 +422,7 @@ namespace BaseDll.Base.Helper
                         }
                     }
                 }
-                sb.Remove(sb.Length - 1, 1).Append(where.Remove(where.Length - 5, 5));
+                sb.Remove(sb.Length - 1, 1).Append(where.ToString().EndsWith(" and ") ? where.Remove(where.Length - 5, 5) : where);
             }
             else if (3 == type)
             {
@@ -430,7 +442,10 @@ namespace BaseDll.Base.Helper
                         }
                     }
                 }
-                sb.Remove(sb.Length - 5, 5);
+                if (sb.ToString().EndsWith(" and "))
+                {
+                    sb.Remove(sb.Length - 5, 5);
+                }
             }
 
             logger.Error(sb.ToString());
@@ -440,7 +455,7 @@ namespace BaseDll.Base.Helper
         private static string AddParameter(List<SqlParameter> parms, object val)
         {
             string name = "@p" + parms.Count;
-            parms.Add(new SqlParameter(name, val.ToString()));
+            parms.Add(new SqlParameter(name, val));
             return name;
         }
 

@@ -6,6 +6,12 @@ namespace BaseDll.Mode.IDCode.WX.Out
     {
         public New news = new New();
 
+        public WXOutMTNewsBean()
+            : base()
+        {
+            msgtype = "news";
+        }
+
         public class New
         {
             public List<Article> articles = new List<Article>();

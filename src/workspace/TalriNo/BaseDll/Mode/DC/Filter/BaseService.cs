@@ -34,6 +34,10 @@ namespace BaseDll.Mode.DC.Filter
             PropertyInfo[] properties = type.GetProperties();
             foreach (PropertyInfo propertyInfo in properties)
             {
+                if (propertyInfo.Name.Equals("Idx"))
+                {
+                    continue;
+                }
                 if (stringBuilder.Length == 0)
                 {
                     stringBuilder.Append(propertyInfo.Name).Append(":").
