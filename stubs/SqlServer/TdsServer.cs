@@ -275,25 +275,13 @@ namespace Stubs.SqlServer
             w.Done(DONEPROC, 0, 0, 0);
         }
 
-        // A parameter's TYPE_INFO and value: nvarchar, varchar (also nvarchar(max) as PLP), the ints,
-        // bit, real and float, datetime and decimal (kept by SQLite as a double)
+        // A parameter's TYPE_INFO and value: nvarchar, varchar (also nvarchar(max) as PLP), and the types
+        // with a one-byte length: the ints, bit, real and float, datetime and decimal (kept by SQLite as a double)
         private static object ReadValue(byte[] msg, ref int pos)
         {
             byte type = msg[pos++];
             switch (type)
             {
-                case 0x26: // INTN
-                    pos++;
-                    int len = msg[pos++];
-                    pos += len;
-                    switch (len)
-                    {
-                        case 0: return null;
-                        case 1: return (long)msg[pos - 1];
-                        case 2: return (long)BitConverter.ToInt16(msg, pos - 2);
-                        case 4: return (long)BitConverter.ToInt32(msg, pos - 4);
-                        default: return BitConverter.ToInt64(msg, pos - 8);
-                    }
                 case 0xE7: // NVARCHAR
                 case 0xA7: // BIGVARCHAR
                     Encoding enc = type == 0xE7 ? Encoding.Unicode : Encoding.Latin1;
@@ -317,6 +305,7 @@ namespace Stubs.SqlServer
                     }
                     pos += 4;
                     return enc.GetString(plp.ToArray());
+                case 0x26: // INTN
                 case 0x68: // BITN
                 case 0x6D: // FLTN
                 case 0x6F: // DATETIMN
@@ -335,6 +324,14 @@ namespace Stubs.SqlServer
                     int at = pos - size;
                     switch (type)
                     {
+                        case 0x26:
+                            switch (size)
+                            {
+                                case 1: return (long)msg[at];
+                                case 2: return (long)BitConverter.ToInt16(msg, at);
+                                case 4: return (long)BitConverter.ToInt32(msg, at);
+                                default: return BitConverter.ToInt64(msg, at);
+                            }
                         case 0x68: return (long)msg[at];
                         case 0x6D: return size == 4 ? BitConverter.ToSingle(msg, at) : BitConverter.ToDouble(msg, at);
                         case 0x6F: return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(msg, at)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(msg, at + 4) / 0.3));
