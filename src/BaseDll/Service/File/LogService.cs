@@ -136,7 +136,7 @@ namespace BaseDll.Service.File
             StringBuilder allStr = new StringBuilder(737373);
             LogBean logObj = null;
 
-            int num = 0;
+            int count = 0;
             while (!IsExit || 0 < logBuffer.Count)
             {
                 if (logBuffer.Count == 0)
@@ -145,7 +145,7 @@ namespace BaseDll.Service.File
                     continue;
                 }
 
-                num = 0;
+                count = 0;
                 do
                 {
                     if (logBuffer.TryDequeue(out logObj))
@@ -154,12 +154,12 @@ namespace BaseDll.Service.File
 
                         if (null != logObj.Obj)
                         {
-                            string str1 = string.Empty;
+                            string json = string.Empty;
 
-                            StringHelper.ObjToJson(logObj.Obj, ref str1);
-                            logObj.Str.Append(str1);
+                            StringHelper.ObjToJson(logObj.Obj, ref json);
+                            logObj.Str.Append(json);
                         }
-                        ++num;
+                        ++count;
 
                         if (FileLevel <= logObj.Level)
                         {
@@ -168,7 +168,7 @@ namespace BaseDll.Service.File
                         consoleBuffer.Enqueue(logObj);
                     }
                 }
-                while (0 < logBuffer.Count && num < 300);
+                while (0 < logBuffer.Count && count < 300);
 
                 if (!string.IsNullOrWhiteSpace(allStr.ToString()))
                 {
