@@ -1,4 +1,5 @@
 using System;
+using BaseDll.Base.Def;
 using BaseDll.Mode.User;
 using BaseDll.Mode.DC;
 using System.Xml.Serialization;
@@ -152,17 +153,17 @@ namespace BaseDll.Mode.SC.Sms
         {
             if (String.IsNullOrWhiteSpace(this.Account))
             {
-                return "300008";
+                return ConstStatus.User_AccountErr;
             }
             if (String.IsNullOrWhiteSpace(this.Mobile))
             {
-                return "手机号码无效";
+                return ConstStatus.Mobile_Err;
             }
             if (String.IsNullOrWhiteSpace(this.Content))
             {
-                return "100011";
+                return ConstStatus.Content_Empty;
             }
-            return "0";
+            return ConstStatus.Success;
         }
     }
 }
