@@ -59,9 +59,7 @@ namespace BaseDll.Mode.DC
                 return string.Empty;
             }
             StringBuilder stringBuilder = new StringBuilder(300);
-            Type type = base.GetType();
-            FieldInfo[] fields = type.GetFields();
-            foreach (FieldInfo fieldInfo in fields)
+            foreach (FieldInfo fieldInfo in GetType().GetFields())
             {
                 if (!(fieldInfo.Name.Equals("Idx") || fieldInfo.Name.Equals("Optype") || fieldInfo.Name.Equals("Account")))
                 {

@@ -51,7 +51,7 @@ namespace BaseDll.Mode.DC
         /// <returns>账户费用对象1</returns>
         public static AccountFeeBean1 GetObj(AccountFeeBean bean)
         {
-            AccountFeeBean1 accountFeeBean = new AccountFeeBean1()
+            return new AccountFeeBean1()
             {
                 Account = bean.Account,
                 Money = (bean.Money / 1000.0f),
@@ -93,8 +93,6 @@ namespace BaseDll.Mode.DC
                 Feemarketvoice = (bean.Feemarketvoice / 1000.0f),
                 Feemarketvoicefree = (bean.Feemarketvoicefree / 1000.0f)
             };
-
-            return accountFeeBean;
         }
     }
 }

@@ -29,10 +29,8 @@ namespace BaseDll.Mode.DC.Filter
                 return string.Empty;
             }
             StringBuilder stringBuilder = new StringBuilder(300);
-            Type type = GetType();
             stringBuilder.Append("Idx").Append(":").Append(Idx);
-            PropertyInfo[] properties = type.GetProperties();
-            foreach (PropertyInfo propertyInfo in properties)
+            foreach (PropertyInfo propertyInfo in GetType().GetProperties())
             {
                 if (propertyInfo.Name.Equals("Idx"))
                 {
@@ -65,8 +63,7 @@ namespace BaseDll.Mode.DC.Filter
             using (MemoryStream stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, obj);
-                string json = Encoding.UTF8.GetString(stream.ToArray());
-                return json;
+                return Encoding.UTF8.GetString(stream.ToArray());
             }
         }
     }
