@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BaseDll.Tests
 {
-    // Jobs 11 to 15: the beans that carry logic
+    // The beans that carry logic
     public class BeanLogicTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BaseDll.Tests
 {
-    // Job 7: a system file names each service's key/value file; GetValue reads a value, with a default
+    // A system file names each service's key/value file; GetValue reads a value, with a default
     public class ConfigBaseServiceTests
     {
         private static string dir = Directory.CreateTempSubdirectory("basedll").FullName;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BaseDll.Tests
 {
-    // Job 6: the file of the day under ./log gets the lines at or above FileLevel, the console those at or above LogLevel
+    // The file of the day under ./log gets the lines at or above FileLevel, the console those at or above LogLevel
     public class LogServiceTests
     {
         [Fact]

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace BaseDll.Tests
 {
-    // Jobs 1 to 5: SqlHelper against the SQL Server stand-in, started in-process on a free port
+    // SqlHelper against the SQL Server stand-in, started in-process on a free port
     public class SqlHelperTests
     {
         private static readonly TdsServer Server = StartServer();

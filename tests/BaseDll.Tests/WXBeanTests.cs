@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BaseDll.Tests
 {
-    // Jobs 8 to 10: WeChat replies and requests as XML, QR ticket requests as JSON
+    // WeChat replies and requests as XML, QR ticket requests as JSON
     public class WXBeanTests
     {
         [Fact]
